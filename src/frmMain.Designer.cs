@@ -1,0 +1,68 @@
+namespace BLA
+{
+    partial class frmMain
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.btnTextFormatting = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // btnTextFormatting
+            // 
+            this.btnTextFormatting.BackColor = System.Drawing.Color.Black;
+            this.btnTextFormatting.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTextFormatting.ForeColor = System.Drawing.Color.White;
+            this.btnTextFormatting.Location = new System.Drawing.Point(13, 13);
+            this.btnTextFormatting.Name = "btnTextFormatting";
+            this.btnTextFormatting.Size = new System.Drawing.Size(287, 51);
+            this.btnTextFormatting.TabIndex = 0;
+            this.btnTextFormatting.Text = "Text Formatting";
+            this.btnTextFormatting.UseVisualStyleBackColor = false;
+            this.btnTextFormatting.Click += new System.EventHandler(this.btnTextFormatting_Click);
+            // 
+            // frmMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(78)))), ((int)(((byte)(120)))));
+            this.ClientSize = new System.Drawing.Size(624, 441);
+            this.Controls.Add(this.btnTextFormatting);
+            this.Name = "frmMain";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Orbit Teacher";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button btnTextFormatting;
+    }
+}
