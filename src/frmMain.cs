@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace BLA
@@ -48,6 +50,11 @@ namespace BLA
         /// </summary>
         private void setTooltipAndAccessibleDescription()
         {
+            Control ctlBtnBrowseBtn = this.btnBrowse;
+            String ctlBtnBrowseBtnToolTipMsg = "Browse, open a text file.";
+            ctlBtnBrowseBtn.AccessibleName = ctlBtnBrowseBtnToolTipMsg;
+            toolTip1.SetToolTip(ctlBtnBrowseBtn, ctlBtnBrowseBtn.Text + "(" + ctlBtnBrowseBtnToolTipMsg + ")");
+
             Control ctlBtnTextFormattingBtn = this.btnTextFormatting;
             String ctlBtnTextFormattingBtnToolTipMsg = "Text Formatting, open the text formatting settings.";
             ctlBtnTextFormattingBtn.AccessibleName = ctlBtnTextFormattingBtnToolTipMsg;
@@ -64,6 +71,98 @@ namespace BLA
             using (frmTextFormatting textFormatting = new frmTextFormatting())
             {
                 textFormatting.ShowDialog(this);
+            }
+        }
+    
+        /// <summary>
+        /// Handles the Click event of the btnBrowse control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
+            {
+                openFileDialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+                openFileDialog.InitialDirectory = BrowseFolder();
+                if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    OpenTextFile(openFileDialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The folder that the last Browse stored, or empty when none is stored or it no longer
+        /// exists.
+        /// </summary>
+        internal string BrowseFolder()
+        {
+            string folder;
+            if (ConfigOperations.ConfigInstance.ReadKeyFromAppConfig(ConfigOperations.ConfigKeys.CurrentBrowsePath, out folder) && Directory.Exists(folder))
+            {
+                return folder;
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Stores the file's folder for the next Browse, then loads the file.
+        /// </summary>
+        internal void OpenTextFile(string fileName)
+        {
+            ConfigOperations.ConfigInstance.WriteKeyInAppConfig(ConfigOperations.ConfigKeys.CurrentBrowsePath, Path.GetDirectoryName(fileName));
+            LoadTextFile(fileName);
+        }
+
+        /// <summary>
+        /// Reads the file off the UI thread while the progress form shows the percentage read.
+        /// Cancel stops the read and leaves the text box as it was.
+        /// </summary>
+        internal void LoadTextFile(string fileName)
+        {
+            using (ProgressbarForm progressbarForm = new ProgressbarForm(false))
+            {
+                progressbarForm.Message = Path.GetFileName(fileName);
+                bool canceled = false;
+                BackgroundWorker worker = new BackgroundWorker();
+                worker.WorkerReportsProgress = true;
+                worker.WorkerSupportsCancellation = true;
+                worker.DoWork += delegate(object s, DoWorkEventArgs args)
+                {
+                    StringBuilder text = new StringBuilder();
+                    using (StreamReader reader = new StreamReader(fileName))
+                    {
+                        char[] buffer = new char[4096];
+                        int read, percentage = 0;
+                        while ((read = reader.Read(buffer, 0, buffer.Length)) > 0 && !worker.CancellationPending)
+                        {
+                            text.Append(buffer, 0, read);
+                            int now = (int)(reader.BaseStream.Position * 100 / reader.BaseStream.Length);
+                            if (now != percentage)
+                            {
+                                worker.ReportProgress(percentage = now);
+                            }
+                        }
+                    }
+                    args.Result = text.ToString();
+                };
+                worker.ProgressChanged += delegate(object s, ProgressChangedEventArgs args) { progressbarForm.SetProgressValue(args.ProgressPercentage); };
+                worker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
+                {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                    }
+                    else if (!canceled)
+                    {
+                        txtContent.Text = (string)args.Result;
+                    }
+                    progressbarForm.Close();
+                };
+                progressbarForm.Canceled += delegate { canceled = true; worker.CancelAsync(); };
+                progressbarForm.Shown += delegate { worker.RunWorkerAsync(); };
+                progressbarForm.ShowDialog(this);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -9,7 +10,7 @@ namespace BLA.Tests
     {
         private static Process Start(string folder)
         {
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + typeof(frmMain).Assembly.Location + "\"");
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + new Uri(typeof(frmMain).Assembly.CodeBase).LocalPath + "\"");
             info.WorkingDirectory = folder;
             info.UseShellExecute = false;
             return Process.Start(info);

@@ -1,0 +1,83 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BLA.Tests
+{
+    public class BrowseTests
+    {
+        /// <summary>
+        /// Run as its own process, ConfigOperations reads and writes this assembly's config, a copy
+        /// of BLA.exe.config, as it does BLA.exe's. With a file name it runs what Browse runs after
+        /// OK; it then prints the folder that the next Browse starts in.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            using (frmMain main = new frmMain())
+            {
+                if (args.Length > 0) main.OpenTextFile(args[0]);
+                Console.Write(main.BrowseFolder());
+            }
+        }
+
+        private static string Run(string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + new Uri(typeof(BrowseTests).Assembly.CodeBase).LocalPath + "\" " + arguments);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            using (Process process = Process.Start(info))
+            {
+                return process.StandardOutput.ReadToEnd();
+            }
+        }
+
+        private static string NewFile(string text)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "text.txt"), text);
+            return Path.Combine(folder, "text.txt");
+        }
+
+        [Fact]
+        public void NextBrowseStartsInTheFolderThatTheLastOneStored()
+        {
+            string file = NewFile("one line");
+            Run("\"" + file + "\"");
+            Assert.Equal(Path.GetDirectoryName(file), Run(""));
+        }
+
+        [Fact]
+        public void LoadShowsTheWholeFileAndAnEmptyFileAsEmptyText()
+        {
+            using (frmMain main = new frmMain())
+            {
+                main.LoadTextFile(NewFile("first\nsecond\nthird\n"));
+                Assert.Equal("first\nsecond\nthird\n", Ui.Find<TextBox>(main, "txtContent").Text);
+                main.LoadTextFile(NewFile(""));
+                Assert.Equal("", Ui.Find<TextBox>(main, "txtContent").Text);
+            }
+        }
+
+        [Fact]
+        public void CancelStopsTheLoadAndLeavesTheTextAsItWas()
+        {
+            string message = null;
+            using (frmMain main = new frmMain())
+            {
+                main.LoadTextFile(NewFile("kept"));
+                Ui.WhenOpen<ProgressbarForm>(progress =>
+                {
+                    message = Ui.Find<Label>(progress, "lblMessage").Text;
+                    Ui.Find<Button>(progress, "buttonCancel").PerformClick();
+                });
+                main.LoadTextFile(NewFile(new string('x', 20000000)));
+                Assert.Equal("text.txt", message);
+                Assert.Equal("kept", Ui.Find<TextBox>(main, "txtContent").Text);
+            }
+        }
+    }
+}
