@@ -1,10 +1,20 @@
 #!/usr/bin/env bash
 # Builds BLA and runs all its tests under Xvfb, installing Mono and Xvfb first where they are missing.
+# The daytime stand-in (stubs/DaytimeServer) answers for time.nist.gov while the tests run; the one
+# test that needs nothing listening runs after it stops.
 set -euo pipefail
 cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb xauth
 fi
+grep -qx "127.0.0.1 time.nist.gov" /etc/hosts || echo "127.0.0.1 time.nist.gov" >> /etc/hosts
+dotnet build stubs/DaytimeServer
 dotnet build tests/BLA.Tests
-xvfb-run -a dotnet test tests/BLA.Tests --no-build
+mono stubs/DaytimeServer/bin/Debug/net48/DaytimeServer.exe &
+daytime=$!
+trap 'kill $daytime 2>/dev/null || true' EXIT
+xvfb-run -a dotnet test tests/BLA.Tests --no-build --filter "Category!=NoDaytimeServer"
+kill $daytime
+wait $daytime || true
+xvfb-run -a dotnet test tests/BLA.Tests --no-build --filter "Category=NoDaytimeServer"

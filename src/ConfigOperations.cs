@@ -143,9 +143,9 @@ namespace BLA
             }
             catch (SocketException ex)
             {
-                // Only this message sets ErrMsg. Any other socket error returns the sentinel with
+                // Only an unknown host sets ErrMsg. Any other socket error returns the sentinel with
                 // ErrMsg empty.
-                if (ex.Message == "No such host is known")
+                if (ex.SocketErrorCode == SocketError.HostNotFound)
                 {
                     ErrMsg = "Please check your internet connection.";
                 }

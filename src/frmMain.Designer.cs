@@ -32,6 +32,7 @@ namespace BLA
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.btnBrowse = new System.Windows.Forms.Button();
             this.btnTextFormatting = new System.Windows.Forms.Button();
+            this.lblDate = new System.Windows.Forms.Label();
             this.txtContent = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -61,6 +62,16 @@ namespace BLA
             this.btnTextFormatting.UseVisualStyleBackColor = false;
             this.btnTextFormatting.Click += new System.EventHandler(this.btnTextFormatting_Click);
             // 
+            // lblDate
+            // 
+            this.lblDate.AutoSize = true;
+            this.lblDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDate.ForeColor = System.Drawing.Color.White;
+            this.lblDate.Location = new System.Drawing.Point(13, 77);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(0, 20);
+            this.lblDate.TabIndex = 3;
+            // 
             // txtContent
             // 
             this.txtContent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
@@ -81,12 +92,14 @@ namespace BLA
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(78)))), ((int)(((byte)(120)))));
             this.ClientSize = new System.Drawing.Size(624, 441);
+            this.Controls.Add(this.lblDate);
             this.Controls.Add(this.txtContent);
             this.Controls.Add(this.btnTextFormatting);
             this.Controls.Add(this.btnBrowse);
             this.Name = "frmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Orbit Teacher";
+            this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -97,6 +110,7 @@ namespace BLA
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Button btnTextFormatting;
+        private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TextBox txtContent;
     }
 }

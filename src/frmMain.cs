@@ -62,6 +62,27 @@ namespace BLA
         }
 
         /// <summary>
+        /// Handles the Shown event of the frmMain control: the wait panel shows while today's date
+        /// is asked of the daytime server, then the label shows the date, or the error message.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
+            using (ProgressbarForm progressbarForm = new ProgressbarForm(true))
+            {
+                string errMsg = string.Empty;
+                DateTime currentDate = DateTime.MinValue;
+                BackgroundWorker worker = new BackgroundWorker();
+                worker.DoWork += delegate { currentDate = ConfigOperations.ConfigInstance.GetCurrentDateFromOnline(out errMsg); };
+                worker.RunWorkerCompleted += delegate { progressbarForm.Close(); };
+                progressbarForm.Shown += delegate { worker.RunWorkerAsync(); };
+                progressbarForm.ShowDialog(this);
+                lblDate.Text = currentDate == DateTime.MinValue.AddDays(1) ? errMsg : currentDate.ToShortDateString();
+            }
+        }
+
+        /// <summary>
         /// Handles the Click event of the btnTextFormatting control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
