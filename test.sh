@@ -14,6 +14,7 @@ dotnet build tests/BLA.Tests
 mono stubs/DaytimeServer/bin/Debug/net48/DaytimeServer.exe &
 daytime=$!
 trap 'kill $daytime 2>/dev/null || true' EXIT
+for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/13) 2>/dev/null && break; sleep 0.2; done
 xvfb-run -a dotnet test tests/BLA.Tests --no-build --filter "Category!=NoDaytimeServer"
 kill $daytime
 wait $daytime || true
