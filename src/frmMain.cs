@@ -94,7 +94,7 @@ namespace BLA
                 textFormatting.ShowDialog(this);
             }
         }
-    
+
         /// <summary>
         /// Handles the Click event of the btnBrowse control.
         /// </summary>
