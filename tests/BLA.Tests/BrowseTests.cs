@@ -36,10 +36,9 @@ namespace BLA.Tests
 
         private static string NewFile(string text)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "text.txt"), text);
-            return Path.Combine(folder, "text.txt");
+            string file = Path.Combine(Ui.NewFolder(), "text.txt");
+            File.WriteAllText(file, text);
+            return file;
         }
 
         [Fact]

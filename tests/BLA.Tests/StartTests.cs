@@ -16,17 +16,10 @@ namespace BLA.Tests
             return Process.Start(info);
         }
 
-        private static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void ExpiredLicenceWritesEmptySysDatAndASecondCopyExitsAtOnce()
         {
-            string first = NewFolder(), second = NewFolder();
+            string first = Ui.NewFolder(), second = Ui.NewFolder();
             string sysDat = Path.Combine(first, "sys.dat");
             using (Process running = Start(first))
             {
