@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds BLA and runs all its tests under Xvfb, installing Mono and Xvfb first where they are missing.
-# The daytime stand-in (stubs/DaytimeServer) answers for time.nist.gov while the tests run; the one
-# test that needs nothing listening runs after it stops.
+# The daytime stand-in (stubs/DaytimeServer) answers for time.nist.gov while the tests run; the
+# tests that need port 13 free run after it stops.
 set -euo pipefail
 cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then

@@ -81,7 +81,7 @@ namespace BLA
             try
             {
                 config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-                if (config.AppSettings.Settings.AllKeys.Length > 0)
+                if (config.AppSettings.Settings[Key.ToString()] != null)
                 {
                     config.AppSettings.Settings[Key.ToString()].Value = KeyValue.ToString();
                     config.Save(ConfigurationSaveMode.Modified);
@@ -89,7 +89,7 @@ namespace BLA
                 }
                 else
                 {
-                    // The key is added only when the section holds no keys at all.
+                    // The key is added when the section does not hold it yet.
                     config.AppSettings.Settings.Add(Key.ToString(), KeyValue.ToString());
                     config.Save(ConfigurationSaveMode.Modified);
                     ConfigurationManager.RefreshSection("appSettings");
@@ -97,9 +97,9 @@ namespace BLA
             }
             catch (Exception exp)
             {
+                retValue = false;
                 MessageBox.Show(exp.ToString());
             }
-            // This is always true; failures show only as a message box.
             return retValue;
         }
 
@@ -135,19 +135,23 @@ namespace BLA
                     }
                     else
                     {
-                        // A response of seven characters or fewer opens a new connection and tries
-                        // again.
-                        return GetCurrentDateFromOnline(out ErrMsg);
+                        // A response of seven characters or fewer, as a server that refuses the
+                        // client sends, is the failure result.
+                        ErrMsg = "No date was received from the time server.";
                     }
                 }
             }
             catch (SocketException ex)
             {
-                // Only an unknown host sets ErrMsg. Any other socket error returns the sentinel with
-                // ErrMsg empty.
+                // An unknown host asks the user to check the connection; any other socket error
+                // gives its own message.
                 if (ex.SocketErrorCode == SocketError.HostNotFound)
                 {
                     ErrMsg = "Please check your internet connection.";
+                }
+                else
+                {
+                    ErrMsg = ex.Message;
                 }
             }
             catch (Exception ex)

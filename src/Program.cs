@@ -33,7 +33,7 @@ namespace BLA
                 }
                 else { Application.Run(new frmMain()); }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
     }
 }

@@ -23,13 +23,17 @@ namespace BLA.Tests
             }
         }
 
-        private static string Run(string arguments)
+        private static readonly string Harness = new Uri(typeof(BrowseTests).Assembly.CodeBase).LocalPath;
+
+        private static string Run(string arguments, string exe = null)
         {
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + new Uri(typeof(BrowseTests).Assembly.CodeBase).LocalPath + "\" " + arguments);
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + (exe ?? Harness) + "\" " + arguments);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             using (Process process = Process.Start(info))
             {
+                // A failed write waits on its message box.
+                if (!process.WaitForExit(30000)) process.Kill();
                 return process.StandardOutput.ReadToEnd();
             }
         }
@@ -47,6 +51,18 @@ namespace BLA.Tests
             string file = NewFile("one line");
             Run("\"" + file + "\"");
             Assert.Equal(Path.GetDirectoryName(file), Run(""));
+        }
+
+        [Fact]
+        public void BrowseAddsItsFolderToAConfigThatHoldsOnlyOtherKeys()
+        {
+            string copy = Ui.NewFolder();
+            foreach (string f in Directory.GetFiles(Path.GetDirectoryName(Harness))) File.Copy(f, Path.Combine(copy, Path.GetFileName(f)));
+            string exe = Path.Combine(copy, Path.GetFileName(Harness));
+            File.WriteAllText(exe + ".config", "<configuration><appSettings><add key=\"Other\" value=\"\" /></appSettings></configuration>");
+            string file = NewFile("one line");
+            Run("\"" + file + "\"", exe);
+            Assert.Equal(Path.GetDirectoryName(file), Run("", exe));
         }
 
         [Fact]

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -23,12 +25,32 @@ namespace BLA.Tests
             }
         }
 
-        // test.sh runs this one after it stops the daytime stand-in.
+        // test.sh runs these after it stops the daytime stand-in.
         [Fact, Trait("Category", "NoDaytimeServer")]
         public void WithNothingListeningTheFailureValueIsReturned()
         {
             string errMsg;
             Assert.Equal(DateTime.MinValue.AddDays(1), ConfigOperations.ConfigInstance.GetCurrentDateFromOnline(out errMsg));
+        }
+
+        [Fact, Trait("Category", "NoDaytimeServer")]
+        public void AServerThatClosesWithoutAnswerGivesTheFailureValueAfterOneConnection()
+        {
+            TcpListener refusing = new TcpListener(IPAddress.Loopback, 13);
+            refusing.Start();
+            int connections = 0;
+            Thread server = new Thread(() =>
+            {
+                try { while (true) { refusing.AcceptTcpClient().Close(); connections++; } }
+                catch (Exception) { }
+            });
+            server.Start();
+            string errMsg;
+            DateTime date = ConfigOperations.ConfigInstance.GetCurrentDateFromOnline(out errMsg);
+            refusing.Stop();
+            server.Join();
+            Assert.Equal(DateTime.MinValue.AddDays(1), date);
+            Assert.Equal(1, connections);
         }
     }
 }
