@@ -15,7 +15,9 @@ mono stubs/DaytimeServer/bin/Debug/net48/DaytimeServer.exe &
 daytime=$!
 trap 'kill $daytime 2>/dev/null || true' EXIT
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/13) 2>/dev/null && break; sleep 0.2; done
-xvfb-run -a dotnet test tests/BLA.Tests --no-build --filter "Category!=NoDaytimeServer"
+# -noreset: Xvfb otherwise drops new connections while it resets after its last client leaves.
+xvfb() { xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" "$@"; }
+xvfb dotnet test tests/BLA.Tests --no-build --filter "Category!=NoDaytimeServer"
 kill $daytime
 wait $daytime || true
-xvfb-run -a dotnet test tests/BLA.Tests --no-build --filter "Category=NoDaytimeServer"
+xvfb dotnet test tests/BLA.Tests --no-build --filter "Category=NoDaytimeServer"
