@@ -50,15 +50,13 @@ namespace BLA
         /// </summary>
         private void setTooltipAndAccessibleDescription()
         {
-            Control ctlBtnBrowseBtn = this.btnBrowse;
-            String ctlBtnBrowseBtnToolTipMsg = "Browse, open a text file.";
-            ctlBtnBrowseBtn.AccessibleName = ctlBtnBrowseBtnToolTipMsg;
-            toolTip1.SetToolTip(ctlBtnBrowseBtn, ctlBtnBrowseBtn.Text + "(" + ctlBtnBrowseBtnToolTipMsg + ")");
+            String btnBrowseToolTipMsg = "Browse, open a text file.";
+            btnBrowse.AccessibleName = btnBrowseToolTipMsg;
+            toolTip1.SetToolTip(btnBrowse, btnBrowse.Text + "(" + btnBrowseToolTipMsg + ")");
 
-            Control ctlBtnTextFormattingBtn = this.btnTextFormatting;
-            String ctlBtnTextFormattingBtnToolTipMsg = "Text Formatting, open the text formatting settings.";
-            ctlBtnTextFormattingBtn.AccessibleName = ctlBtnTextFormattingBtnToolTipMsg;
-            toolTip1.SetToolTip(ctlBtnTextFormattingBtn, ctlBtnTextFormattingBtn.Text + "(" + ctlBtnTextFormattingBtnToolTipMsg + ")");
+            String btnTextFormattingToolTipMsg = "Text Formatting, open the text formatting settings.";
+            btnTextFormatting.AccessibleName = btnTextFormattingToolTipMsg;
+            toolTip1.SetToolTip(btnTextFormatting, btnTextFormatting.Text + "(" + btnTextFormattingToolTipMsg + ")");
         }
 
         /// <summary>

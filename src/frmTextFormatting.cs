@@ -30,33 +30,24 @@ namespace BLA
         {
             // Each check box's accessible name is its own caption, so a screen reader announces
             // the visible label. The tooltip adds the longer hint.
-            Control ctlBtnCompressSpaceBtn = this.chkCompressSpace;
-            String ctlBtnCompressSpaceBtnToolTipMsg = "Check this check box to on, Comptess space setting.";
-            ctlBtnCompressSpaceBtn.AccessibleName = ctlBtnCompressSpaceBtn.Text;
-            toolTip1.SetToolTip(ctlBtnCompressSpaceBtn, ctlBtnCompressSpaceBtnToolTipMsg);
+            chkCompressSpace.AccessibleName = chkCompressSpace.Text;
+            toolTip1.SetToolTip(chkCompressSpace, "Check this check box to on, Comptess space setting.");
 
-            Control chkFilterDot7CheckBtn = this.chkFilterDot7;
-            String chkFilterDot7CheckBtnToolTipMsg = "Check this check box to on, Filter Dot 7 setting.";
-            chkFilterDot7CheckBtn.AccessibleName = chkFilterDot7CheckBtn.Text;
-            toolTip1.SetToolTip(chkFilterDot7CheckBtn, chkFilterDot7CheckBtnToolTipMsg);
+            chkFilterDot7.AccessibleName = chkFilterDot7.Text;
+            toolTip1.SetToolTip(chkFilterDot7, "Check this check box to on, Filter Dot 7 setting.");
 
-            Control ctlBtnSplitWordCheckBtn = this.chkSplitWord;
-            String ctlBtnSplitWordCheckBtnToolTipMsg = "Check this check box to on, Split Word setting.";
-            ctlBtnSplitWordCheckBtn.AccessibleName = ctlBtnSplitWordCheckBtn.Text;
-            toolTip1.SetToolTip(ctlBtnSplitWordCheckBtn, ctlBtnSplitWordCheckBtnToolTipMsg);
+            chkSplitWord.AccessibleName = chkSplitWord.Text;
+            toolTip1.SetToolTip(chkSplitWord, "Check this check box to on, Split Word setting.");
 
-            Control ctlBtnWrappingCheckBtn = this.chkWrapping;
-            String ctlBtnWrappingCheckBtnToolTipMsg = "Check this check box to on, Wrapping setting.";
-            ctlBtnWrappingCheckBtn.AccessibleName = ctlBtnWrappingCheckBtn.Text;
-            toolTip1.SetToolTip(ctlBtnWrappingCheckBtn, ctlBtnWrappingCheckBtnToolTipMsg);
+            chkWrapping.AccessibleName = chkWrapping.Text;
+            toolTip1.SetToolTip(chkWrapping, "Check this check box to on, Wrapping setting.");
 
-            Control ctlBtnSetTxtFormattBtn = this.btnApply;
-            String ctlBtnSetTxtFormattBtnToolTipMsg = "Apply, the Text formatting settings.";
+            String btnApplyToolTipMsg = "Apply, the Text formatting settings.";
             // Apply is the exception: its accessible name is the hint itself. Its tooltip is the
             // caption followed by the hint in brackets, e.g. "Apply(Apply, the Text formatting
             // settings.)".
-            ctlBtnSetTxtFormattBtn.AccessibleName = ctlBtnSetTxtFormattBtnToolTipMsg;
-            toolTip1.SetToolTip(ctlBtnSetTxtFormattBtn, ctlBtnSetTxtFormattBtn.Text + "(" + ctlBtnSetTxtFormattBtnToolTipMsg + ")");
+            btnApply.AccessibleName = btnApplyToolTipMsg;
+            toolTip1.SetToolTip(btnApply, btnApply.Text + "(" + btnApplyToolTipMsg + ")");
         }
 
         /// <summary>
