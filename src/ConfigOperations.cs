@@ -45,7 +45,7 @@ namespace BLA
         /// </summary>
         public bool ReadKeyFromAppConfig(ConfigKeys Key, out string KeyValue)
         {
-            bool _retValue = true;
+            bool retValue = true;
             KeyValue = string.Empty;
 
             try
@@ -64,15 +64,15 @@ namespace BLA
                     KeyValue = config.AppSettings.Settings[Key.ToString()].Value;
                 }
                 else
-                    _retValue = false;
+                    retValue = false;
             }
             catch (System.Exception exc)
             {
-                _retValue = false;
+                retValue = false;
                 Console.WriteLine(exc.ToString());
                 KeyValue = exc.Message;
             }
-            return _retValue;
+            return retValue;
         }
 
         public bool WriteKeyInAppConfig(ConfigKeys Key, string KeyValue)
@@ -83,14 +83,14 @@ namespace BLA
                 config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
                 if (config.AppSettings.Settings[Key.ToString()] != null)
                 {
-                    config.AppSettings.Settings[Key.ToString()].Value = KeyValue.ToString();
+                    config.AppSettings.Settings[Key.ToString()].Value = KeyValue;
                     config.Save(ConfigurationSaveMode.Modified);
                     ConfigurationManager.RefreshSection("appSettings");
                 }
                 else
                 {
                     // The key is added when the section does not hold it yet.
-                    config.AppSettings.Settings.Add(Key.ToString(), KeyValue.ToString());
+                    config.AppSettings.Settings.Add(Key.ToString(), KeyValue);
                     config.Save(ConfigurationSaveMode.Modified);
                     ConfigurationManager.RefreshSection("appSettings");
                 }
