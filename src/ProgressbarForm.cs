@@ -46,7 +46,7 @@ namespace BLA
                 this.progressBar1.Value = value;
                 this.lblPercentage.Text = value + "%";
             }
-            catch (Exception exp)
+            catch (Exception)
             {
             }
         }
@@ -61,7 +61,7 @@ namespace BLA
                 }
                 base.Dispose(disposing);
             }
-            catch (Exception exp)
+            catch (Exception)
             {
             }
         }
